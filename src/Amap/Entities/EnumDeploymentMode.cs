@@ -1,0 +1,7 @@
+namespace DataAccess.Hotel.Amap.Entities;
+
+public enum EnumDeploymentMode
+{
+	IntegrationMode = 1,
+	Online = 2,
+}

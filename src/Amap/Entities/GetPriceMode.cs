@@ -1,0 +1,5 @@
+public enum GetPriceMode
+{
+	Land = 0,
+	Api = 1,
+}

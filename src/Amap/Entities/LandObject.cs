@@ -1,0 +1,7 @@
+namespace DataAccess.Hotel.Amap.Entities;
+
+public enum LandObject
+{
+	Room = 1,
+    Hotel = 2,
+}

@@ -1,0 +1,5 @@
+public enum SettlementMode
+{
+	CostPrice = 1,
+	SalePrice = 2,
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using SqlSugar;
+
+namespace DataAccess.Hotel.FlyPig.SplitTable
+{
+    /// <summary>
+    /// 推送日志表拆分
+    /// </summary>
+    public class PushLogSplitTable : ISplitTableService
+    {
+        public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+        {
+            List<SplitTableInfo> dblist = new List<SplitTableInfo>();
+            foreach (var item in db.MappingTables!)
+            {
+                if (item.EntityName.Contains("PushLog"))
+                {
+                    SplitTableInfo sys_table = new SplitTableInfo
+                    {
+                        TableName = item.DbTableName
+                    };
+                    dblist.Add(sys_table);
+                }
+            }
+            var orderList = dblist.OrderBy(it => it.TableName).ToList();
+            return orderList;
+        }
+
+        public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+        {
+            EntityColumnInfo splitField = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null)!;
+            return splitField.PropertyInfo.GetValue(entityValue)!;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
+        {
+            return entityInfo.DbTableName + "_" + fieldValue.ToString();
+        }
+    }
+}

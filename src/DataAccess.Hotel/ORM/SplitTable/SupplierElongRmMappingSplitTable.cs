@@ -1,0 +1,52 @@
+using SqlSugar;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace DataAccess.Hotel.Supplier.SplitTable
+{
+    public class SupplierElongRmMappingSplitTable : ISplitTableService
+    {
+
+        public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+        {
+            var result = new List<SplitTableInfo>();
+            foreach (var item in db.MappingTables)
+            {
+                if (item.EntityName.Contains("SupplierElongRoomMapping"))
+                {
+                    var table = new SplitTableInfo()
+                    {
+                        TableName = item.DbTableName
+                    };
+                    result.Add(table);
+                }
+            }
+            var distinctResult = result.OrderBy(it => it.TableName).ToList();
+            return distinctResult;
+        }
+
+        public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+        {
+            var fieldObj = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+            var prop = fieldObj.PropertyInfo;
+            return prop.GetValue(entityValue, null);
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
+        {
+            return EntityInfo.DbTableName;
+        }
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
+        {
+            var supplierCode = Enum.Parse<SolvaRix.Hotel.Share.Enums.CommonSupplier>(fieldValue.ToString());
+            return entityInfo.DbTableName + "_" + supplierCode.ToString();
+        }
+    }
+}

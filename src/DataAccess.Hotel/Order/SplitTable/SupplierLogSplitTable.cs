@@ -1,0 +1,45 @@
+using DataAccess.Hotel.Order.Entities;
+using SqlSugar;
+using System.Reflection;
+
+namespace DataAccess.Hotel.Order.SplitTable
+{
+    public class SupplierLogSplitTable : ISplitTableService
+    {
+        public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+        {
+            List<SplitTableInfo> result = new List<SplitTableInfo>();
+            foreach (var item in db.MappingTables)
+            {
+                if(item.EntityName.Contains("SupplierRequestLog"))
+                {
+                    SplitTableInfo model = new SplitTableInfo() { TableName = item.DbTableName };
+                    result.Add(model);
+                }
+            }
+            var list = result.OrderBy(it => it.TableName).ToList();
+            return list;
+        }
+
+        public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+        {
+            var filed = entityInfo.Columns.Where(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null).FirstOrDefault();
+            return filed.PropertyInfo.GetValue(entityValue, null);
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
+        {
+            return entityInfo.DbTableName + "_" + fieldValue.ToString();
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using SqlSugar;
+using SolvaRix.Hotel.Share.Enums;
+
+namespace DataAccess.Hotel.Supplier.SplitTable;
+
+public class SupplierRatePlanSplitTable: ISplitTableService
+{
+    public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+    {
+        var list = new List<SplitTableInfo>();
+        foreach (var item in db.MappingTables)
+        {
+            if (item.EntityName.Contains("SupplierRatePlan"))
+            {
+                var splitTableInfo = new SplitTableInfo { TableName = item.DbTableName };
+                list.Add(splitTableInfo);
+            }
+        }
+
+        return list.OrderBy(it => it.TableName).ToList();
+    }
+
+    public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+    { 
+        var field = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+        var value = field!.PropertyInfo.GetValue(entityValue, null);
+        return value!;
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
+    {
+        return EntityInfo.DbTableName;
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+    {
+        return EntityInfo.DbTableName;
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
+    {
+        var supplier = Enum.Parse<CommonSupplier>(fieldValue.ToString());
+        var tableNameSuffix = entityInfo.DbTableName + "_" + supplier;
+        return tableNameSuffix;
+    }
+}

@@ -1,0 +1,51 @@
+using SqlSugar;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace DataAccess.Hotel.Douyin.SplitTable
+{
+    public class PushHotelLogSplitTable : ISplitTableService
+    {
+        public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+        {
+            var list = new List<SplitTableInfo>();
+            foreach (var item in db.MappingTables)
+            {
+                if (item.EntityName.Contains("PushHotelLog"))
+                {
+                    var model = new SplitTableInfo();
+                    model.TableName = item.DbTableName;
+                    list.Add(model);
+                }
+            }
+            return list.OrderBy(it => it.TableName).ToList();
+        }
+
+        public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+        {
+            var splitKeyPropertyInfo = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+            return splitKeyPropertyInfo.PropertyInfo.GetValue(entityValue, null);
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
+        {
+            var id = Convert.ToInt64(fieldValue.ToString());
+
+            long tablePrefix = id % 5;
+            var tablename = $"{entityInfo.DbTableName}_{tablePrefix}";
+            return tablename;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DataAccess.Hotel.Elong.Entities
+{
+    public class ElongCity
+    {
+    }
+}

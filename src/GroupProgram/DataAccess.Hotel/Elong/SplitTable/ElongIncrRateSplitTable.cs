@@ -1,0 +1,55 @@
+using DataAccess.Hotel.Elong.Entities;
+using SqlSugar;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace DataAccess.Hotel.Elong.SplitTable
+{
+    public class ElongIncrRateSplitTable
+    {
+        public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+        {
+
+            List<SplitTableInfo> list = new List<SplitTableInfo>();
+            foreach (var item in db.MappingTables)
+            {
+                if (item.EntityName.Contains("ElongClose"))
+                {
+                    SplitTableInfo splitTableInfo = new SplitTableInfo()
+                    {
+                        TableName = item.DbTableName
+                    };
+                    list.Add(splitTableInfo);
+                }
+            }
+            var tableList = list.OrderBy(it => it.TableName).ToList();
+
+            return tableList;
+        }
+
+        public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+        {
+            var collectname = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo
+.GetCustomAttribute<SplitFieldAttribute>() != null);
+            var shardingField = collectname.PropertyInfo.GetValue(entityValue, null);
+            return shardingField;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
+        {
+            return EntityInfo.DbTableName;
+        }
+
+        public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+        {
+            return EntityInfo.DbTableName;
+        }
+        public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
+        {
+            var lastC = fieldValue.ToString().LastOrDefault();
+            return $"{entityInfo.DbTableName}_{lastC}";
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Reflection;
+using SqlSugar;
+using SqlSugar.Extensions;
+
+namespace DataAccess.Hotel.Amap.SplitTables;
+
+public class SupplierLandedPriceLogSplitTable : ISplitTableService
+{
+    public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
+    {
+        List<SplitTableInfo> result = new List<SplitTableInfo>();
+        foreach (var tableinfo in db.MappingTables)
+        {
+            if (tableinfo.EntityName.Contains("SupplierLandedPriceLog"))
+            {
+                SplitTableInfo splitTableInfo = new SplitTableInfo()
+                {
+                    TableName = tableinfo.DbTableName
+                };
+                result.Add(splitTableInfo);
+            }
+        }
+
+        var data = result.OrderBy(it => it.TableName).ToList();
+        return data;
+    }
+
+    public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
+    {
+        EntityColumnInfo entityColumnInfo =
+            entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+        return entityColumnInfo.PropertyInfo.GetValue(entityValue, null);
+    }
+
+    public string GetTableName(ISqlSugarClient db, SqlSugar.EntityInfo EntityInfo)
+    {
+        var tableName = EntityInfo.DbTableName;
+        return tableName;
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
+    {
+        var tableName = EntityInfo.DbTableName;
+        return tableName;
+    }
+
+    public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
+    {
+        var hotelId = fieldValue.ObjToInt();
+        return $"{entityInfo.DbTableName}_{hotelId.ToString()}_{DateTime.Now.ToString("yyMMdd")}";
+    }
+}
