@@ -1,5 +1,4 @@
 using DataAccess.Hotel.FlyPig.Entities;
-using DataAccess.Hotel.FlyPig.Entities.Map;
 using Microsoft.EntityFrameworkCore;
 
 namespace DataAccess.Hotel.FlyPig;

@@ -32,10 +32,4 @@ namespace DataAccess.Hotel.Order.Entities
         public string BedType { get; set; }
         public string BreackfastCount { get; set; }
     }
-
-    public enum HotelInfoSource
-    {
-        Unkonwn=1,
-        LetSunLand=2,
-    }
 }

@@ -1,6 +1,5 @@
 using SqlSugar;
 using System.ComponentModel.DataAnnotations;
-using Solvarix.Sdk.Enums;
 using SolvaRix.Hotel.Share.Enums;
 namespace DataAccess.Hotel.Douyin.Entities
 {

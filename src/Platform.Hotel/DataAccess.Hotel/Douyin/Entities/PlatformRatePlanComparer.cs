@@ -1,5 +1,3 @@
-using Platform.RatePlan;
-
 namespace DataAccess.Hotel.Douyin.Entities;
 
 public static class PlatformRatePlanComparer

@@ -1,0 +1,5 @@
+namespace Platform.Amap.Sdk.Models.BizContenet;
+
+public class BasePoiInfoListBizContent
+{
+}

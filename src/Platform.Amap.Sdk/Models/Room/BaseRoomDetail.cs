@@ -1,0 +1,5 @@
+namespace Platform.Amap.Sdk.Models.Room;
+
+public class BaseRoomDetail
+{
+}

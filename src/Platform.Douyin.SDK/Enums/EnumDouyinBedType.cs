@@ -1,0 +1,5 @@
+namespace Platform.Douyin.SDK.Enums;
+
+public enum EnumDouyinBedType
+{
+}

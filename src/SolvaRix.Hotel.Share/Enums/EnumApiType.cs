@@ -1,0 +1,5 @@
+namespace SolvaRix.Hotel.Share.Enums;
+
+public enum EnumApiType
+{
+}

@@ -1,0 +1,5 @@
+namespace Solvarix.Shared;
+
+public enum XEnumBathRoomType
+{
+}
