@@ -16,7 +16,7 @@ namespace DataAccess.Hotel.Supplier.SplitTable
             var result = new List<SplitTableInfo>();
             foreach (var item in db.MappingTables)
             {
-                if (item.EntityName.StartsWith("PriceIncr"))
+                if (item.EntityName.Contains("PriceIncr"))
                 {
                     var table = new SplitTableInfo()
                     {

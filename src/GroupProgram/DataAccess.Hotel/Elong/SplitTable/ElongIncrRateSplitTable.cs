@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace DataAccess.Hotel.Elong.SplitTable
 {
-    public class ElongIncrRateSplitTable
+    public class ElongIncrRateSplitTable : ISplitTableService
     {
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
         {
@@ -15,7 +15,7 @@ namespace DataAccess.Hotel.Elong.SplitTable
             List<SplitTableInfo> list = new List<SplitTableInfo>();
             foreach (var item in db.MappingTables)
             {
-                if (item.EntityName.Contains("ElongClose"))
+                if (item.EntityName.Contains("ElongIncrRate"))
                 {
                     SplitTableInfo splitTableInfo = new SplitTableInfo()
                     {
