@@ -23,15 +23,12 @@ public class EntityColumnInfo
     public PropertyInfo PropertyInfo { get; set; } = null!;
 }
 
-public class DbTableInfo { }
+public class DbTableInfo
+{
+    public string Name { get; set; } = "";
+}
 
 public class SplitTableInfo
 {
     public string TableName { get; set; } = "";
-}
-
-public class MappingTable
-{
-    public string EntityName { get; set; } = "";
-    public string DbTableName { get; set; } = "";
 }

@@ -1,10 +1,7 @@
-// Stand-in for SqlSugar's client (SqlSugarCore is not served here): it keeps its connection settings and table mappings, and runs no SQL.
+// Stand-in for SqlSugar's client (SqlSugarCore is not served here): it keeps its connection settings and runs no SQL.
 namespace SqlSugar;
 
-public interface ISqlSugarClient
-{
-    List<MappingTable> MappingTables { get; set; }
-}
+public interface ISqlSugarClient { }
 
 public enum DbType { MySql, SqlServer, ClickHouse }
 
@@ -18,5 +15,4 @@ public class ConnectionConfig
 public class SqlSugarScope(ConnectionConfig config) : ISqlSugarClient
 {
     public ConnectionConfig CurrentConnectionConfig { get; } = config;
-    public List<MappingTable> MappingTables { get; set; } = [];
 }

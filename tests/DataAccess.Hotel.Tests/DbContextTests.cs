@@ -135,7 +135,7 @@ public class DbContextTests
     }
 
     [Fact]
-    public void AmapDbContextStoresHotelMappingsOnePerSupplierHotel()
+    public void AmapDbContextStoresSuppliersAndHotelMappingsOnePerSupplierHotel()
     {
         AmapHotelMapping Mapping() => new()
         {
@@ -146,5 +146,15 @@ public class DbContextTests
 
         Assert.Equivalent(saved, MariaDb.SaveAndReadBack<AmapDbContext, AmapHotelMapping>("amap", saved), strict: true);
         MariaDb.AssertRefused<AmapDbContext>("amap", Mapping());
+
+        var supplier = new Amap.Entities.HotelSupplier
+        {
+            BaseSupplier = (CommonSupplier)6, SupplierCompany = "C1", SupplierMerge = "M1", SubmitSupplier = "S1", Name = "Lake",
+            CreateTime = Time, UpdateTime = Time
+        };
+        Assert.Equivalent(supplier, MariaDb.SaveAndReadBack<AmapDbContext, Amap.Entities.HotelSupplier>("amap", supplier), strict: true);
+        using var context = MariaDb.Open<AmapDbContext>("amap");
+        Assert.Equal("datetime", context.Database.SqlQueryRaw<string>(
+            "SELECT DATA_TYPE AS Value FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'Supplier' AND COLUMN_NAME = 'CreateTime'").Single());
     }
 }

@@ -50,16 +50,10 @@ public class SplitTableTests
     [MemberData(nameof(Entities))]
     public void ServiceListsOnlyTheEntitysTablesInNameOrder(ISqlSugarClient db, object entity, string tableName)
     {
-        var type = entity.GetType();
-        var (service, _, entityInfo) = SplitTableOf(type);
-        db.MappingTables =
-        [
-            new() { EntityName = type.Name, DbTableName = tableName + "_b" },
-            new() { EntityName = nameof(HotelOrder), DbTableName = nameof(HotelOrder) },
-            new() { EntityName = type.Name, DbTableName = tableName + "_a" },
-        ];
+        var (service, _, entityInfo) = SplitTableOf(entity.GetType());
+        List<DbTableInfo> tableInfos = [new() { Name = tableName + "_b" }, new() { Name = nameof(HotelOrder) }, new() { Name = tableName + "_a" }];
 
-        var tables = service.GetAllTables(db, entityInfo, []);
+        var tables = service.GetAllTables(db, entityInfo, tableInfos);
 
         Assert.Equal([tableName + "_a", tableName + "_b"], tables.Select(t => t.TableName));
     }

@@ -14,13 +14,13 @@ namespace DataAccess.Hotel.FlyPig.SplitTable
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
         {
             List<SplitTableInfo> dblist = new List<SplitTableInfo>();
-            foreach (var item in db.MappingTables!)
+            foreach (var item in tableInfos)
             {
-                if (item.EntityName.Contains("PushLog"))
+                if (item.Name.Contains("PushLog"))
                 {
                     SplitTableInfo sys_table = new SplitTableInfo
                     {
-                        TableName = item.DbTableName
+                        TableName = item.Name
                     };
                     dblist.Add(sys_table);
                 }

@@ -12,13 +12,13 @@ namespace DataAccess.Hotel.Supplier.SplitTable
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
         {
             var result = new List<SplitTableInfo>();
-            foreach (var item in db.MappingTables)
+            foreach (var item in tableInfos)
             {
-                if (item.DbTableName.Contains("SupplierHotel"))
+                if (item.Name.Contains("SupplierHotel"))
                 {
                     var table = new SplitTableInfo()
                     {
-                        TableName = item.DbTableName
+                        TableName = item.Name
                     };
                     result.Add(table);
                 }

@@ -9,11 +9,11 @@ namespace DataAccess.Hotel.Order.SplitTable
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
         {
             List<SplitTableInfo> result = new List<SplitTableInfo>();
-            foreach (var item in db.MappingTables)
+            foreach (var item in tableInfos)
             {
-                if(item.EntityName.Contains("AccessLog"))
+                if(item.Name.Contains("AccessLog"))
                 {
-                    SplitTableInfo model = new SplitTableInfo() { TableName = item.DbTableName };
+                    SplitTableInfo model = new SplitTableInfo() { TableName = item.Name };
                     result.Add(model);
                 }
             }

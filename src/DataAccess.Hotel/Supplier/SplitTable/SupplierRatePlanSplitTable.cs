@@ -8,11 +8,11 @@ public class SupplierRatePlanSplitTable: ISplitTableService
     public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
     {
         var list = new List<SplitTableInfo>();
-        foreach (var item in db.MappingTables)
+        foreach (var item in tableInfos)
         {
-            if (item.EntityName.Contains("SupplierRatePlan"))
+            if (item.Name.Contains("SupplierRatePlan"))
             {
-                var splitTableInfo = new SplitTableInfo { TableName = item.DbTableName };
+                var splitTableInfo = new SplitTableInfo { TableName = item.Name };
                 list.Add(splitTableInfo);
             }
         }

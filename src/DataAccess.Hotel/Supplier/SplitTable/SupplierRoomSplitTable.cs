@@ -8,11 +8,11 @@ public class SupplierRoomSplitTable: ISplitTableService
     public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
     {
         var list = new List<SplitTableInfo>();
-        foreach (var item in db.MappingTables)
+        foreach (var item in tableInfos)
         {
-            if (item.DbTableName.Contains("SupplierRoom"))
+            if (item.Name.Contains("SupplierRoom"))
             {
-                var splitTableInfo = new SplitTableInfo { TableName = item.DbTableName };
+                var splitTableInfo = new SplitTableInfo { TableName = item.Name };
                 list.Add(splitTableInfo);
             }
         }

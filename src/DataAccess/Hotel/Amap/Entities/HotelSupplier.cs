@@ -45,8 +45,6 @@ public class HotelSupplier
     /// <summary>
     /// 创建时间
     /// </summary>
-    [Column(TypeName = "varchar(50)")]
-    [SugarColumn(ColumnDataType = "varchar(50)", SqlParameterDbType = typeof(DbConvert.EnumToStringConvert))]
     public DateTime CreateTime { get; set; }
 
     /// <summary>

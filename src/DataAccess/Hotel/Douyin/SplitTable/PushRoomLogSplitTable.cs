@@ -11,12 +11,12 @@ namespace DataAccess.Hotel.Douyin.SplitTable
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
         {
             var list = new List<SplitTableInfo>();
-            foreach (var item in db.MappingTables)
+            foreach (var item in tableInfos)
             {
-                if (item.EntityName.Contains("PushRoomLog"))
+                if (item.Name.Contains("PushRoomLog"))
                 {
                     var model = new SplitTableInfo();
-                    model.TableName = item.DbTableName;
+                    model.TableName = item.Name;
                     list.Add(model);
                 }
             }

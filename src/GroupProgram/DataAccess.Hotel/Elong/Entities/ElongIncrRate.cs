@@ -8,7 +8,7 @@ namespace DataAccess.Hotel.Elong.Entities
 {
     [SplitTable(SplitType.Hour, typeof(ElongIncrRateSplitTable))]//返回一个返回表表名的类型，当数据库没有表名时会自动创建
     [SugarTable("ElongIncrRate")]
-    [SugarIndex("IX_ElongIncrRate_Time", nameof(Time), OrderByType.Asc, nameof(Time), OrderByType.Asc, false)]
+    [SugarIndex("IX_ElongIncrRate_Time", nameof(Time), OrderByType.Asc, false)]
     [SugarIndex("IX_ElongIncrRate_HotelCode", nameof(HotelCode), OrderByType.Asc, false)]
     [SugarIndex("IX_ElongIncrRate_CreateTime", nameof(CreateTime), OrderByType.Asc, false)]
     public class ElongIncrRate

@@ -13,13 +13,13 @@ namespace DataAccess.Hotel.Elong.SplitTable
         {
 
             List<SplitTableInfo> list = new List<SplitTableInfo>();
-            foreach (var item in db.MappingTables)
+            foreach (var item in tableInfos)
             {
-                if (item.DbTableName.Contains("ElongIncr"))
+                if (item.Name.Contains("ElongIncr"))
                 {
                     SplitTableInfo splitTableInfo = new SplitTableInfo()
                     {
-                        TableName = item.DbTableName
+                        TableName = item.Name
                     };
                     list.Add(splitTableInfo);
                 }

@@ -14,13 +14,13 @@ namespace DataAccess.Hotel.Elong.SplitTable
         {
 
             List<SplitTableInfo> list = new List<SplitTableInfo>();
-            foreach (var item in db.MappingTables)
+            foreach (var item in tableInfos)
             {
-                if (item.EntityName.Contains("ElongStatus"))
+                if (item.Name.Contains("ElongStatus"))
                 {
                     SplitTableInfo splitTableInfo = new SplitTableInfo()
                     {
-                        TableName = item.DbTableName
+                        TableName = item.Name
                     };
                     list.Add(splitTableInfo);
                 }

@@ -253,7 +253,7 @@ public class GarnerixBaiduHotel
     /// <summary>
     /// 定位类型, GCJ02-高德地图 BD09LL-百度地图
     /// </summary>
-    [SugarColumn(ColumnName = "positionType", Length = 2, IsNullable = true)]
+    [SugarColumn(ColumnName = "positionType", Length = 10, IsNullable = true)]
     public String? PositionType { get; set; }
 
     /// <summary>

@@ -9,13 +9,13 @@ public class SupplierLandedPriceLogSplitTable : ISplitTableService
     public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
     {
         List<SplitTableInfo> result = new List<SplitTableInfo>();
-        foreach (var tableinfo in db.MappingTables)
+        foreach (var tableinfo in tableInfos)
         {
-            if (tableinfo.EntityName.Contains("SupplierLandedPriceLog"))
+            if (tableinfo.Name.Contains("SupplierLandedPriceLog"))
             {
                 SplitTableInfo splitTableInfo = new SplitTableInfo()
                 {
-                    TableName = tableinfo.DbTableName
+                    TableName = tableinfo.Name
                 };
                 result.Add(splitTableInfo);
             }
