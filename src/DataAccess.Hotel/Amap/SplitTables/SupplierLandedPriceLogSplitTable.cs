@@ -21,8 +21,7 @@ public class SupplierLandedPriceLogSplitTable : ISplitTableService
             }
         }
 
-        var data = result.OrderBy(it => it.TableName).ToList();
-        return data;
+        return result.OrderBy(it => it.TableName).ToList();
     }
 
     public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
@@ -32,21 +31,19 @@ public class SupplierLandedPriceLogSplitTable : ISplitTableService
         return entityColumnInfo.PropertyInfo.GetValue(entityValue, null);
     }
 
-    public string GetTableName(ISqlSugarClient db, SqlSugar.EntityInfo EntityInfo)
+    public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
     {
-        var tableName = EntityInfo.DbTableName;
-        return tableName;
+        return EntityInfo.DbTableName;
     }
 
     public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo, SplitType type)
     {
-        var tableName = EntityInfo.DbTableName;
-        return tableName;
+        return EntityInfo.DbTableName;
     }
 
     public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
     {
         var hotelId = fieldValue.ObjToInt();
-        return $"{entityInfo.DbTableName}_{hotelId.ToString()}_{DateTime.Now.ToString("yyMMdd")}";
+        return $"{entityInfo.DbTableName}_{hotelId}_{DateTime.Now.ToString("yyMMdd")}";
     }
 }
