@@ -13,20 +13,19 @@ namespace DataAccess.Hotel.FlyPig.SplitTable
     {
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
         {
-            List<SplitTableInfo> dblist = new List<SplitTableInfo>();
+            List<SplitTableInfo> result = new List<SplitTableInfo>();
             foreach (var item in tableInfos)
             {
                 if (item.Name.Contains("PushLog"))
                 {
-                    SplitTableInfo sys_table = new SplitTableInfo
+                    SplitTableInfo table = new SplitTableInfo
                     {
                         TableName = item.Name
                     };
-                    dblist.Add(sys_table);
+                    result.Add(table);
                 }
             }
-            var orderList = dblist.OrderBy(it => it.TableName).ToList();
-            return orderList;
+            return result.OrderBy(it => it.TableName).ToList();
         }
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
