@@ -25,8 +25,8 @@ namespace DataAccess.Hotel.Douyin.SplitTable
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var splitKeyPropertyInfo = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
-            return splitKeyPropertyInfo.PropertyInfo.GetValue(entityValue, null);
+            var splitColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -43,9 +43,8 @@ namespace DataAccess.Hotel.Douyin.SplitTable
         {
             var id = Convert.ToInt64(fieldValue.ToString());
 
-            long tablePrefix = id % 5;
-            var tablename = $"{entityInfo.DbTableName}_{tablePrefix}";
-            return tablename;
+            long tableSuffix = id % 5;
+            return $"{entityInfo.DbTableName}_{tableSuffix}";
         }
     }
 }

@@ -25,8 +25,8 @@ namespace DataAccess.Hotel.Douyin.SplitTable
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var splitKeyPropertyInfo = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
-            return splitKeyPropertyInfo.PropertyInfo.GetValue(entityValue, null);
+            var splitColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -42,9 +42,8 @@ namespace DataAccess.Hotel.Douyin.SplitTable
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
             long hotelCode = Convert.ToInt64(fieldValue.ToString());
-            long tablePrefix = hotelCode % 10;
-            var tablename = $"{entityInfo.DbTableName}_{tablePrefix}";
-            return tablename;
+            long tableSuffix = hotelCode % 10;
+            return $"{entityInfo.DbTableName}_{tableSuffix}";
         }
     }
 }
