@@ -1,4 +1,3 @@
-using DataAccess.Hotel.Elong;
 using DataAccess.Hotel.Elong.Entities;
 using SqlSugar;
 using System;
@@ -8,7 +7,7 @@ using System.Reflection;
 
 namespace DataAccess.Hotel.Elong.SplitTable
 {
-    public class ElongStatusSplitTable : ISplitTableService
+    public class ElongIncSplitTable : ISplitTableService
     {
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
         {
@@ -16,7 +15,7 @@ namespace DataAccess.Hotel.Elong.SplitTable
             List<SplitTableInfo> list = new List<SplitTableInfo>();
             foreach (var item in tableInfos)
             {
-                if (item.Name.Contains("ElongStatus"))
+                if (item.Name.Contains("ElongIncr"))
                 {
                     SplitTableInfo splitTableInfo = new SplitTableInfo()
                     {
@@ -25,17 +24,14 @@ namespace DataAccess.Hotel.Elong.SplitTable
                     list.Add(splitTableInfo);
                 }
             }
-            var tableList = list.OrderBy(it => it.TableName).ToList();
-
-            return tableList;
+            return list.OrderBy(it => it.TableName).ToList();
         }
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var collectname = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo
+            var splitColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo
 .GetCustomAttribute<SplitFieldAttribute>() != null);
-            var shardingField = collectname.PropertyInfo.GetValue(entityValue, null);
-            return shardingField;
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -49,8 +45,9 @@ namespace DataAccess.Hotel.Elong.SplitTable
         }
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
-            var lastC = fieldValue.ToString().LastOrDefault();
-            return $"{entityInfo.DbTableName}_{lastC}";
+            var lastChar = fieldValue.ToString().LastOrDefault();
+
+            return $"{entityInfo.DbTableName}_{lastChar}_{DateTime.Now.ToString("yyMMdd")}";//防止和旧订单表冲突加日期
         }
     }
 }

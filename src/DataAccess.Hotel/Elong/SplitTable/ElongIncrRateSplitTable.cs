@@ -24,17 +24,14 @@ namespace DataAccess.Hotel.Elong.SplitTable
                     list.Add(splitTableInfo);
                 }
             }
-            var tableList = list.OrderBy(it => it.TableName).ToList();
-
-            return tableList;
+            return list.OrderBy(it => it.TableName).ToList();
         }
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var collectname = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo
+            var splitColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo
 .GetCustomAttribute<SplitFieldAttribute>() != null);
-            var shardingField = collectname.PropertyInfo.GetValue(entityValue, null);
-            return shardingField;
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -48,8 +45,8 @@ namespace DataAccess.Hotel.Elong.SplitTable
         }
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
-            var lastC = fieldValue.ToString().LastOrDefault();
-            return $"{entityInfo.DbTableName}_{lastC}";
+            var lastChar = fieldValue.ToString().LastOrDefault();
+            return $"{entityInfo.DbTableName}_{lastChar}";
         }
     }
 }
