@@ -23,8 +23,7 @@ public class SupplierRoomSplitTable: ISplitTableService
     public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
     { 
         var field = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
-        var value = field!.PropertyInfo.GetValue(entityValue, null);
-        return value!;
+        return field!.PropertyInfo.GetValue(entityValue, null)!;
     }
 
     public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -40,7 +39,6 @@ public class SupplierRoomSplitTable: ISplitTableService
     public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
     {
         var supplier = Enum.Parse<CommonSupplier>(fieldValue.ToString());
-        var tableNameSuffix = entityInfo.DbTableName + "_" + supplier;
-        return tableNameSuffix;
+        return entityInfo.DbTableName + "_" + supplier;
     }
 }

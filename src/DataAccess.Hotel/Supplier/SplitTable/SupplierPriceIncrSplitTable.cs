@@ -1,3 +1,4 @@
+using DataAccess.Hotel.Supplier.Entities;
 using SqlSugar;
 using SqlSugar.Extensions;
 using System;
@@ -7,7 +8,7 @@ using System.Reflection;
 
 namespace DataAccess.Hotel.Supplier.SplitTable
 {
-    public class SupplierLandedPriceLogSplitTable : ISplitTableService
+    public class SupplierPriceIncrSplitTable : ISplitTableService
     {
 
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
@@ -24,15 +25,13 @@ namespace DataAccess.Hotel.Supplier.SplitTable
                     result.Add(table);
                 }
             }
-            var distinctResult = result.OrderBy(it => it.TableName).ToList();
-            return distinctResult;
+            return result.OrderBy(it => it.TableName).ToList();
         }
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var fieldObj = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
-            var prop = fieldObj.PropertyInfo;
-            return prop.GetValue(entityValue, null);
+            var splitColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -51,7 +50,7 @@ namespace DataAccess.Hotel.Supplier.SplitTable
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
             var supplierCode = fieldValue.ObjToInt();
-            return $"{entityInfo.DbTableName}_{supplierCode.ToString()}_{DateTime.Now.ToString("yyMMdd")}";
+            return $"{entityInfo.DbTableName}_{supplierCode}_{DateTime.Now.ToString("yyMMdd")}";
         }
     }
 }

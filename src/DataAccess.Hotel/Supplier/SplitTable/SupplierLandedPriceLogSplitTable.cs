@@ -1,4 +1,5 @@
 using SqlSugar;
+using SqlSugar.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +7,7 @@ using System.Reflection;
 
 namespace DataAccess.Hotel.Supplier.SplitTable
 {
-    public class SupplierElongRmMappingSplitTable : ISplitTableService
+    public class SupplierLandedPriceLogSplitTable : ISplitTableService
     {
 
         public List<SplitTableInfo> GetAllTables(ISqlSugarClient db, EntityInfo EntityInfo, List<DbTableInfo> tableInfos)
@@ -14,7 +15,7 @@ namespace DataAccess.Hotel.Supplier.SplitTable
             var result = new List<SplitTableInfo>();
             foreach (var item in tableInfos)
             {
-                if (item.Name.Contains("SupplierElongRoomMapping"))
+                if (item.Name.Contains("PriceIncr"))
                 {
                     var table = new SplitTableInfo()
                     {
@@ -23,15 +24,13 @@ namespace DataAccess.Hotel.Supplier.SplitTable
                     result.Add(table);
                 }
             }
-            var distinctResult = result.OrderBy(it => it.TableName).ToList();
-            return distinctResult;
+            return result.OrderBy(it => it.TableName).ToList();
         }
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var fieldObj = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
-            var prop = fieldObj.PropertyInfo;
-            return prop.GetValue(entityValue, null);
+            var splitColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -43,10 +42,14 @@ namespace DataAccess.Hotel.Supplier.SplitTable
             return EntityInfo.DbTableName;
         }
 
+        /// <summary>
+        /// 每个supplier一张表，按天创建；表名称为${tableName}_${supplier}_yyMMdd
+        /// </summary>
+        /// <returns></returns>
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
-            var supplierCode = Enum.Parse<SolvaRix.Hotel.Share.Enums.CommonSupplier>(fieldValue.ToString());
-            return entityInfo.DbTableName + "_" + supplierCode.ToString();
+            var supplierCode = fieldValue.ObjToInt();
+            return $"{entityInfo.DbTableName}_{supplierCode}_{DateTime.Now.ToString("yyMMdd")}";
         }
     }
 }

@@ -23,15 +23,13 @@ namespace DataAccess.Hotel.Supplier.SplitTable
                     result.Add(table);
                 }
             }
-            var distinctResult = result.OrderBy(it => it.TableName).ToList();
-            return distinctResult;
+            return result.OrderBy(it => it.TableName).ToList();
         }
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var fieldObj = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
-            var prop = fieldObj.PropertyInfo;
-            return prop.GetValue(entityValue, null);
+            var splitColumn = entityInfo.Columns.FirstOrDefault(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null);
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
@@ -46,7 +44,7 @@ namespace DataAccess.Hotel.Supplier.SplitTable
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
             var supplierCode = Enum.Parse<SolvaRix.Hotel.Share.Enums.CommonSupplier>(fieldValue.ToString());
-            return entityInfo.DbTableName + "_" + supplierCode.ToString();
+            return entityInfo.DbTableName + "_" + supplierCode;
         }
     }
 }
