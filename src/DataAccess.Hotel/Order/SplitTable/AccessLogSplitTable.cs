@@ -17,14 +17,13 @@ namespace DataAccess.Hotel.Order.SplitTable
                     result.Add(model);
                 }
             }
-            var list = result.OrderBy(it => it.TableName).ToList();
-            return list;
+            return result.OrderBy(it => it.TableName).ToList();
         }
 
         public object GetFieldValue(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object entityValue)
         {
-            var filed = entityInfo.Columns.Where(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null).FirstOrDefault();
-            return filed.PropertyInfo.GetValue(entityValue, null);
+            var splitColumn = entityInfo.Columns.Where(it => it.PropertyInfo.GetCustomAttribute<SplitFieldAttribute>() != null).FirstOrDefault();
+            return splitColumn.PropertyInfo.GetValue(entityValue, null);
         }
 
         public string GetTableName(ISqlSugarClient db, EntityInfo EntityInfo)
