@@ -43,7 +43,7 @@ public class SupplierLandedPriceLogSplitTable : ISplitTableService
 
     public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
     {
-        var hotelId = fieldValue.ObjToInt();
-        return $"{entityInfo.DbTableName}_{hotelId}_{DateTime.Now.ToString("yyMMdd")}";
+        var supplierId = fieldValue.ObjToInt();
+        return $"{entityInfo.DbTableName}_{supplierId}_{DateTime.Now.ToString("yyMMdd")}";
     }
 }
