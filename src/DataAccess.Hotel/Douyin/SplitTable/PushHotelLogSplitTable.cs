@@ -41,9 +41,9 @@ namespace DataAccess.Hotel.Douyin.SplitTable
 
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
-            var id = Convert.ToInt64(fieldValue.ToString());
+            var hotelId = Convert.ToInt64(fieldValue.ToString());
 
-            long tableSuffix = id % 5;
+            long tableSuffix = hotelId % 5;
             return $"{entityInfo.DbTableName}_{tableSuffix}";
         }
     }

@@ -41,8 +41,8 @@ namespace DataAccess.Hotel.Douyin.SplitTable
 
         public string GetTableName(ISqlSugarClient db, EntityInfo entityInfo, SplitType splitType, object fieldValue)
         {
-            long hotelCode = Convert.ToInt64(fieldValue.ToString());
-            long tableSuffix = hotelCode % 10;
+            long roomId = Convert.ToInt64(fieldValue.ToString());
+            long tableSuffix = roomId % 10;
             return $"{entityInfo.DbTableName}_{tableSuffix}";
         }
     }
